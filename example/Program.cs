@@ -17,6 +17,7 @@ public static class Program
         {
             guiSkin = new GUISkin { customStyles = Enumerable.Range(0, 30).Select(i => new GUIStyle { name = i.ToString() }).ToArray() },
             play = new GUIStyle { name = "play" },
+            music = new AudioSource { name = "music" },
         };
         foreach (var field in typeof(Menucomplete).GetFields().Where(f => f.FieldType == typeof(Texture)))
             field.SetValue(menu, new Texture { name = field.Name });
@@ -67,13 +68,14 @@ public static class Program
             return true;
         }
         Frame(menu);
-        return Print();
+        return Print(menu);
     }
 
-    static bool Print()
+    static bool Print(Menucomplete menu)
     {
         GUI.shown.ForEach(Console.WriteLine);
-        Console.WriteLine("volume " + AudioListener.volume);
+        if (menu.music.mute)
+            Console.WriteLine("music muted");
         if (Application.openedURL != null)
             Console.WriteLine("url opened " + Application.openedURL);
         if (Handheld.activityIndicatorStarted)
@@ -90,7 +92,7 @@ public static class Program
     {
         var menu = Scene(args.Length > 0 ? args[0] : "PlayerPrefs.txt");
         Frame(menu);
-        Print();
+        Print(menu);
         string line;
         while ((line = Console.ReadLine()) != null && Command(menu, line))
         {

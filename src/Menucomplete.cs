@@ -80,6 +80,7 @@ public class Menucomplete : MonoBehaviour
 		if(PlayerPrefs.GetString("MusicOn")=="False")
 		{
 			PlayerPrefs.SetString("MusicOn","False");
+			music.mute = true;
 			PlayerPrefs.Save();
 		}
 		else
@@ -150,7 +151,7 @@ public class Menucomplete : MonoBehaviour
 						music_disable = false;
 						sound_disable = true;	
 				  		PlayerPrefs.SetString("MusicOn", "False");
-				  		AudioListener.volume = 0;
+				  		music.mute = true;
 			       	}
 		       } 
 			else 
@@ -158,7 +159,7 @@ public class Menucomplete : MonoBehaviour
 		       {
 		       		if (GUI.Button(new Rect(Screen.width * 0.8f , Screen.height * 0.04f , Screen.width*0.08f, Screen.width*0.08f), string.Empty,guiSkin.customStyles[7]))
 					{
-		       			AudioListener.volume = 1;
+		       			music.mute = false;
 						PlayerPrefs.SetString("MusicOn","True");
 			  			music_disable = true;
 						sound_disable = true;		 

@@ -16,7 +16,6 @@ public class MenuTests : IDisposable
         Application.platform = RuntimePlatform.Android;
         Application.loadedLevel = -1;
         Application.hasQuit = false;
-        AudioListener.volume = 1;
         Handheld.activityIndicatorStarted = false;
     }
 
@@ -90,12 +89,12 @@ public class MenuTests : IDisposable
     {
         Start();
         Run("click 670 50");
-        Assert.Equal(("False", 0f), (PlayerPrefs.GetString("MusicOn"), AudioListener.volume));
+        Assert.Equal(("False", true), (PlayerPrefs.GetString("MusicOn"), menu.music.mute));
         PlayerPrefs.Save(); // as the engine does when the application quits
         menu = Program.Scene(prefs);
-        Assert.Equal("False", PlayerPrefs.GetString("MusicOn"));
+        Assert.Equal(("False", true), (PlayerPrefs.GetString("MusicOn"), menu.music.mute));
         Run("click 670 50");
-        Assert.Equal(("True", 1f), (PlayerPrefs.GetString("MusicOn"), AudioListener.volume));
+        Assert.Equal(("True", false), (PlayerPrefs.GetString("MusicOn"), menu.music.mute));
     }
 
     [Fact]

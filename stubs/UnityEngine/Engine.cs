@@ -36,7 +36,7 @@ namespace UnityEngine
     }
 
     public class Texture { public string name; }
-    public class AudioSource { public string name; }
+    public class AudioSource { public string name; public bool mute; }
     public class GUIStyle { public string name; }
 
     public class GUISkin
@@ -90,11 +90,6 @@ namespace UnityEngine
             hasQuit = true;
             PlayerPrefs.Save();
         }
-    }
-
-    public static class AudioListener
-    {
-        public static float volume = 1;
     }
 
     public enum AndroidActivityIndicatorStyle { Large }
