@@ -32,6 +32,7 @@ public static class Program
         menu.SendMessage("OnGUI");
         Input.anyKey = false;
         Input.keyDown = null;
+        Input.press = null;
         Input.release = null;
     }
 
@@ -45,9 +46,11 @@ public static class Program
             switch (words.FirstOrDefault())
             {
                 case "click":
+                    var point = (float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture));
                     Input.anyKey = true;
+                    Input.press = point;
                     Frame(menu);
-                    Input.release = (float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture));
+                    Input.release = point;
                     Frame(menu);
                     break;
                 case "key":

@@ -122,6 +122,7 @@ public class Menucomplete : MonoBehaviour
 
 			GUILayout.Button(p);
 
+			GUI.enabled = !help;
             if (GUI.Button(new Rect(Screen.width *0.065f ,Screen.height * 0.3f , Screen.width*0.2f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[1]))
 		    {
 		    	PlayerPrefs.SetInt("OnLevel",1);
@@ -190,6 +191,7 @@ public class Menucomplete : MonoBehaviour
 		        	}
 		       }
 
+                GUI.enabled = true;
                 if (help == true)
                 { 
                     GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), helpimage);

@@ -8,10 +8,10 @@ namespace UnityEngine
 
     public static class Input
     {
-        // A click is a press frame (anyKey), then a release frame (release, where it was let go).
+        // A click is a press frame (anyKey, press where it went down), then a release frame (release, where it was let go).
         public static bool anyKey;
         public static KeyCode? keyDown;
-        public static (float x, float y)? release;
+        public static (float x, float y)? press, release;
 
         public static bool GetKeyDown(KeyCode key)
         {
@@ -22,21 +22,35 @@ namespace UnityEngine
     public static class GUI
     {
         public static GUISkin skin = new GUISkin();
+        public static bool enabled = true;
         public static readonly List<string> shown = new List<string>();
+        static Rect? pressed;
 
         public static void DrawTexture(Rect position, Texture image)
         {
             shown.Add("texture " + image?.name + " " + position);
         }
 
-        // True on the release frame of a click inside it; the click is then used, and no other button takes it.
+        // An enabled button takes a press inside it, and is true on the release frame of that click if it is let go
+        // inside it; the press and the release are then used, and no other button takes them.
         public static bool Button(Rect position, string text, GUIStyle style)
         {
             shown.Add("button " + style?.name + " " + position);
-            if (!(Input.release is var (x, y)) || x < position.x || y < position.y || x >= position.x + position.width || y >= position.y + position.height)
+            if (enabled && Inside(Input.press, position))
+            {
+                pressed = position;
+                Input.press = null;
+            }
+            if (!pressed.Equals(position) || !Inside(Input.release, position))
                 return false;
+            pressed = null;
             Input.release = null;
             return true;
+        }
+
+        static bool Inside((float x, float y)? point, Rect position)
+        {
+            return point is var (x, y) && x >= position.x && y >= position.y && x < position.x + position.width && y < position.y + position.height;
         }
     }
 
