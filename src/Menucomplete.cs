@@ -391,49 +391,49 @@ public class Menucomplete : MonoBehaviour
 		first = false;
 
 		   GUI.DrawTexture(new Rect(Screen.width * 0 , Screen.height * 0 , Screen.width , Screen.height), BG2);
-				int Player1=PlayerPrefs.GetInt("LevelSel2");
-				int Player2=PlayerPrefs.GetInt("LevelSel3");
-				int Player3=PlayerPrefs.GetInt("LevelSel4");
-				int Player4=PlayerPrefs.GetInt("LevelSel5");
-				int Player5=PlayerPrefs.GetInt("LevelSel6");
-				int Player6=PlayerPrefs.GetInt("LevelSel7");
-				int Player7=PlayerPrefs.GetInt("LevelSel8");
-				int Player8=PlayerPrefs.GetInt("LevelSel9");
-				int Player9=PlayerPrefs.GetInt("LevelSel10");
+				int levelSel2=PlayerPrefs.GetInt("LevelSel2");
+				int levelSel3=PlayerPrefs.GetInt("LevelSel3");
+				int levelSel4=PlayerPrefs.GetInt("LevelSel4");
+				int levelSel5=PlayerPrefs.GetInt("LevelSel5");
+				int levelSel6=PlayerPrefs.GetInt("LevelSel6");
+				int levelSel7=PlayerPrefs.GetInt("LevelSel7");
+				int levelSel8=PlayerPrefs.GetInt("LevelSel8");
+				int levelSel9=PlayerPrefs.GetInt("LevelSel9");
+				int levelSel10=PlayerPrefs.GetInt("LevelSel10");
 				
-				if(Player1!=2)
+				if(levelSel2!=2)
 				{
 					GUI.Button(new Rect(Screen.width *0.27f ,Screen.height * 0.2f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
-				if(Player2!=3)
+				if(levelSel3!=3)
 				{
 					GUI.Button(new Rect(Screen.width *0.44f ,Screen.height * 0.2f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
-				if(Player3!=4)
+				if(levelSel4!=4)
 				{
 					GUI.Button(new Rect(Screen.width *0.61f ,Screen.height * 0.2f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
-				if(Player4!=5)
+				if(levelSel5!=5)
 				{
 					GUI.Button(new Rect(Screen.width *0.78f ,Screen.height * 0.2f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
-				if(Player5!=6)
+				if(levelSel6!=6)
 				{
 					GUI.Button(new Rect(Screen.width *0.1f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
-				if(Player6!=7)
+				if(levelSel7!=7)
 				{
 					GUI.Button(new Rect(Screen.width *0.27f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
-				if(Player7!=8)
+				if(levelSel8!=8)
 				{
 					GUI.Button(new Rect(Screen.width *0.44f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
-				if(Player8!=9)
+				if(levelSel9!=9)
 				{
 					GUI.Button(new Rect(Screen.width *0.61f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
-				if(Player9!=10)
+				if(levelSel10!=10)
 				{
 					GUI.Button(new Rect(Screen.width *0.78f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[17]);
 				}
@@ -447,7 +447,7 @@ public class Menucomplete : MonoBehaviour
 							level = false;
 						}
 				}
-					if(Player1==2)
+					if(levelSel2==2)
 				    {
 
 				      	if (GUI.Button(new Rect(Screen.width *0.27f ,Screen.height * 0.2f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[21]))
@@ -456,7 +456,7 @@ public class Menucomplete : MonoBehaviour
 						     level = false;
 						}
 					}
-					if(Player2==3)
+					if(levelSel3==3)
 				    {
 
   				      	if (GUI.Button(new Rect(Screen.width *0.44f ,Screen.height * 0.2f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[22]))
@@ -465,7 +465,7 @@ public class Menucomplete : MonoBehaviour
 						     level = false;
 						 }
 					}
-						if(Player3==4)
+						if(levelSel4==4)
 				  		{
 
   				      	if (GUI.Button(new Rect(Screen.width *0.61f ,Screen.height * 0.2f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[23]))
@@ -474,7 +474,7 @@ public class Menucomplete : MonoBehaviour
 						     level = false;
 						}
 					}
-							if(Player4==5)
+							if(levelSel5==5)
 							{
 
  				    	if (GUI.Button(new Rect(Screen.width *0.78f ,Screen.height * 0.2f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[24]))
@@ -483,7 +483,7 @@ public class Menucomplete : MonoBehaviour
 						     level = false;
 						}
 					}
-						if(Player5==6)
+						if(levelSel6==6)
 						{
 
 					      	if (GUI.Button(new Rect(Screen.width *0.1f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[25]))
@@ -492,7 +492,7 @@ public class Menucomplete : MonoBehaviour
 						     level = false;
 						}
 					}
-							if(Player6==7)
+							if(levelSel7==7)
 							{
 
 					      	if (GUI.Button(new Rect(Screen.width *0.27f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[26]))
@@ -501,7 +501,7 @@ public class Menucomplete : MonoBehaviour
 						     level = false;
 						}
 					}
-						if(Player7==8)
+						if(levelSel8==8)
 						{
 
  					      	if (GUI.Button(new Rect(Screen.width *0.44f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[27]))
@@ -510,7 +510,7 @@ public class Menucomplete : MonoBehaviour
 						     level = false;
 						}
 					}
-							if(Player8==9)
+							if(levelSel9==9)
 							{
 
 	 					      	if (GUI.Button(new Rect(Screen.width *0.61f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[28]))
@@ -519,7 +519,7 @@ public class Menucomplete : MonoBehaviour
 						     level = false;
 						}
 					}
-							if(Player9==10)
+							if(levelSel10==10)
 							{
 
 	 					      	if (GUI.Button(new Rect(Screen.width *0.78f ,Screen.height * 0.55f , Screen.width*0.14f, Screen.height*0.26f), string.Empty,guiSkin.customStyles[29]))
