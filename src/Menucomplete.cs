@@ -233,7 +233,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f), objective1);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				      	Invoke("asp",2f);
+				      	Invoke("LoadLevel1",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -249,7 +249,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f), objective2);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd",2f);
+				        Invoke("LoadLevel2",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -265,7 +265,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f), objective3);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd1",2f);
+				        Invoke("LoadLevel3",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -281,7 +281,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f), objective4);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd2",2f);
+				        Invoke("LoadLevel4",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -297,7 +297,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f),objective5);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd3",2f);
+				        Invoke("LoadLevel5",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -313,7 +313,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f), objective6);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd4",2f);
+				        Invoke("LoadLevel6",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -329,7 +329,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f), objective7);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd5",2f);
+				        Invoke("LoadLevel7",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -345,7 +345,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f),objective8);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd6",2f);
+				        Invoke("LoadLevel8",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -361,7 +361,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f), objective9);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd7",2f);
+				        Invoke("LoadLevel9",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -377,7 +377,7 @@ public class Menucomplete : MonoBehaviour
 			   GUI.DrawTexture(new Rect(Screen.width *0.33f , Screen.height * 0.4f , Screen.width * 0.3f , Screen.height * 0.04f), objective10);
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.6f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[8]))
 				  {
-				        Invoke("asd8",2f);
+				        Invoke("LoadLevel10",2f);
 				  }
 			 if (GUI.Button(new Rect(Screen.width *0.4f ,Screen.height * 0.73f , Screen.width*0.26f, Screen.height*0.11f), string.Empty,guiSkin.customStyles[9]))
 				  {
@@ -540,61 +540,61 @@ public class Menucomplete : MonoBehaviour
 		 }
 
     }
-    void asp()
+    void LoadLevel1()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(1);
     }
-    void asd()
+    void LoadLevel2()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(2);
     }
-    void asd1()
+    void LoadLevel3()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(3);
     }
-    void asd2()
+    void LoadLevel4()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(4);
     }
-    void asd3()
+    void LoadLevel5()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(5);
     }
-    void asd4()
+    void LoadLevel6()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(6);
     }
-    void asd5()
+    void LoadLevel7()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(7);
     }
-    void asd6()
+    void LoadLevel8()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(8);
     }
-    void asd7()
+    void LoadLevel9()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
         Application.LoadLevel(9);
     }
-    void asd8()
+    void LoadLevel10()
     {
 		PlayerPrefs.SetInt("HideBanner1", 1);
         Load();
